@@ -104,6 +104,9 @@ namespace SimulateurSmartHouse
             // The image column is appended on each call, so each refresh adds one more icon column
             // to the grid.
             dgv.Columns.Add(image);
+            // Each icon cell gets the image itself: Mono paints a red cross for an image cell with no value.
+            foreach (DataGridViewRow r in dgv.Rows)
+                r.Cells[2].Value = img;
             image.HeaderText = "Image";
             image.Name = "Image";
         }
