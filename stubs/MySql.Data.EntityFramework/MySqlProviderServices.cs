@@ -51,8 +51,7 @@ namespace MySql.Data.EntityFramework
 
         public override TypeUsage GetStoreType(TypeUsage edmType)
         {
-            PrimitiveTypeKind kind = ((PrimitiveType)edmType.EdmType).PrimitiveTypeKind;
-            return TypeUsage.CreateDefaultTypeUsage(GetStoreTypes().First(t => t.PrimitiveTypeKind == kind));
+            throw new NotSupportedException(edmType.EdmType.Name);
         }
 
         protected override XmlReader GetDbInformation(string informationType)
