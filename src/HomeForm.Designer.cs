@@ -40,7 +40,7 @@ namespace SimulateurSmartHouse
             this.labelIncendies = new System.Windows.Forms.Label();
             this.dataGridViewIncendie = new System.Windows.Forms.DataGridView();
             this.panelLumiere = new System.Windows.Forms.Panel();
-            this.label1 = new System.Windows.Forms.Label();
+            this.labelLumieres = new System.Windows.Forms.Label();
             this.dataGridViewLumiere = new System.Windows.Forms.DataGridView();
             this.panelCamera = new System.Windows.Forms.Panel();
             this.labelCamera = new System.Windows.Forms.Label();
@@ -181,22 +181,22 @@ namespace SimulateurSmartHouse
             // 
             // panelLumiere
             // 
-            this.panelLumiere.Controls.Add(this.label1);
+            this.panelLumiere.Controls.Add(this.labelLumieres);
             this.panelLumiere.Controls.Add(this.dataGridViewLumiere);
             this.panelLumiere.Location = new System.Drawing.Point(408, 347);
             this.panelLumiere.Name = "panelLumiere";
             this.panelLumiere.Size = new System.Drawing.Size(383, 317);
             this.panelLumiere.TabIndex = 2;
             // 
-            // label1
+            // labelLumieres
             // 
-            this.label1.AutoSize = true;
-            this.label1.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label1.Location = new System.Drawing.Point(154, 17);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(63, 16);
-            this.label1.TabIndex = 9;
-            this.label1.Text = "Lampes";
+            this.labelLumieres.AutoSize = true;
+            this.labelLumieres.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelLumieres.Location = new System.Drawing.Point(154, 17);
+            this.labelLumieres.Name = "labelLumieres";
+            this.labelLumieres.Size = new System.Drawing.Size(63, 16);
+            this.labelLumieres.TabIndex = 9;
+            this.labelLumieres.Text = "Lampes";
             // 
             // dataGridViewLumiere
             // 
@@ -365,7 +365,7 @@ namespace SimulateurSmartHouse
         private System.Windows.Forms.Label labelClimatiseurs;
         private System.Windows.Forms.Label labelCamera;
         private System.Windows.Forms.Label labelAlarmes;
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label labelLumieres;
         private System.Windows.Forms.Timer timerCheck;
         private System.Windows.Forms.Timer timerAlarme;
         private System.Windows.Forms.Timer timerIncendie;
