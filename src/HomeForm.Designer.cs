@@ -323,7 +323,7 @@ namespace SimulateurSmartHouse
             this.Name = "HomeForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Smart House";
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.HomeForm_Load);
             this.panelTVs.ResumeLayout(false);
             this.panelTVs.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridViewTV)).EndInit();

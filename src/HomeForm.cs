@@ -30,7 +30,7 @@ namespace SimulateurSmartHouse
 
         #region Initialization
 
-        private void Form1_Load(object sender, EventArgs e)
+        private void HomeForm_Load(object sender, EventArgs e)
         {
             FillObjectTables();
             // Timers start only after the lists are filled, so the tick handlers never see null

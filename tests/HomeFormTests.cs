@@ -48,7 +48,7 @@ namespace SimulateurSmartHouse.Tests
         [Fact]
         public void LeChargementRemplitChaqueGrilleAvecLesObjetsDeSonType()
         {
-            Base.Appeler(form, "Form1_Load");
+            Base.Appeler(form, "HomeForm_Load");
 
             foreach (string type in ObjetsDeTest.Types)
             {
@@ -60,7 +60,7 @@ namespace SimulateurSmartHouse.Tests
         [Fact]
         public void LeRafraichissementMontreUnEtatChangeEnBase()
         {
-            Base.Appeler(form, "Form1_Load");
+            Base.Appeler(form, "HomeForm_Load");
             Base.Lignes("UPDATE objet SET EtatObjet = 0 WHERE IdObjet = @p0", objets.Ids["TV"]);
 
             Base.Appeler(form, "timerCheck_Tick");
@@ -73,7 +73,7 @@ namespace SimulateurSmartHouse.Tests
         [InlineData("timerIncendie_Tick", "Incendie")]
         public void LaSimulationInverseUnSeulObjetDeSonType(string timer, string type)
         {
-            Base.Appeler(form, "Form1_Load");
+            Base.Appeler(form, "HomeForm_Load");
             Dictionary<int, int> avant = Base.Etats(type);
 
             Base.Appeler(form, timer);
