@@ -14,12 +14,12 @@ namespace SimulateurSmartHouse
         /// and fire timers read them between refreshes.
         /// </summary>
         ISmartHouseDAO dao;
-        List<SimulateurSmartHouse.objet> tvs;
-        List<SimulateurSmartHouse.objet> climatiseurs;
-        List<SimulateurSmartHouse.objet> cameras;
-        List<SimulateurSmartHouse.objet> incendies;
-        List<SimulateurSmartHouse.objet> lumieres;
-        List<SimulateurSmartHouse.objet> alarmes;
+        List<objet> tvs;
+        List<objet> climatiseurs;
+        List<objet> cameras;
+        List<objet> incendies;
+        List<objet> lumieres;
+        List<objet> alarmes;
 
 
         public HomeForm()
@@ -96,8 +96,7 @@ namespace SimulateurSmartHouse
 
             DataGridViewImageColumn image = new DataGridViewImageColumn();
 
-            Image img = icon;
-            image.Image = img;
+            image.Image = icon;
             image.ImageLayout = DataGridViewImageCellLayout.Stretch;
 
 
@@ -106,7 +105,7 @@ namespace SimulateurSmartHouse
             dgv.Columns.Add(image);
             // Each icon cell gets the image itself: Mono paints a red cross for an image cell with no value.
             foreach (DataGridViewRow r in dgv.Rows)
-                r.Cells[2].Value = img;
+                r.Cells[2].Value = icon;
             image.HeaderText = "Image";
             image.Name = "Image";
         }
@@ -137,14 +136,13 @@ namespace SimulateurSmartHouse
         {
             Random rand = new Random();
 
-            int count = alarmes.Count;
-            // Next(0, count) returns 0 to count-1; with count 0 it returns 0, and the Any() check
+            // Next(0, Count) returns 0 to Count-1; with no alarm it returns 0, and the Any() check
             // then skips the change.
-            int objId = rand.Next(0, count);
+            int indexObjet = rand.Next(0, alarmes.Count);
 
             if (alarmes.Any())
             {
-                objet objetSelectionne = alarmes.ElementAt(objId);
+                objet objetSelectionne = alarmes.ElementAt(indexObjet);
                 dao.ChangeObjetState(objetSelectionne);
             }
         }
@@ -156,12 +154,11 @@ namespace SimulateurSmartHouse
         {
             Random rand = new Random();
 
-            int count = incendies.Count;
-            int objId = rand.Next(0, count);
+            int indexObjet = rand.Next(0, incendies.Count);
 
             if (incendies.Any())
             {
-                objet objetSelectionne = incendies.ElementAt(objId);
+                objet objetSelectionne = incendies.ElementAt(indexObjet);
                 dao.ChangeObjetState(objetSelectionne);
             }
         }
