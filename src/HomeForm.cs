@@ -100,8 +100,8 @@ namespace SimulateurSmartHouse
             image.ImageLayout = DataGridViewImageCellLayout.Stretch;
 
 
-            // The image column is appended on each call, so each refresh adds one more icon column
-            // to the grid.
+            // ColumnCount = 2 above has dropped the icon column of the previous call, so the grid
+            // keeps three columns on every refresh.
             dgv.Columns.Add(image);
             // Each icon cell gets the image itself: Mono paints a red cross for an image cell with no value.
             foreach (DataGridViewRow r in dgv.Rows)
